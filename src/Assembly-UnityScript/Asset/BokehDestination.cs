@@ -1,0 +1,7 @@
+using System;
+[Serializable]
+public enum BokehDestination {
+	Background = (1 << 0),
+	Foreground = (1 << 1),
+	BackgroundAndForeground = (Background | Foreground),
+}

@@ -1,0 +1,6 @@
+using System;
+[Serializable]
+public enum Dof34QualitySetting {
+	OnlyBackground = 1,
+	BackgroundAndForeground,
+}

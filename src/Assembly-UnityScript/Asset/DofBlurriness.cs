@@ -1,0 +1,7 @@
+using System;
+[Serializable]
+public enum DofBlurriness {
+	Low = 1,
+	High = 2,
+	VeryHigh = 4,
+}

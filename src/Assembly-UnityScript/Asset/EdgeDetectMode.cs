@@ -1,0 +1,9 @@
+using System;
+[Serializable]
+public enum EdgeDetectMode {
+	TriangleDepthNormals,
+	RobertsCrossDepthNormals,
+	SobelDepth,
+	SobelDepthThin,
+	TriangleLuminance,
+}

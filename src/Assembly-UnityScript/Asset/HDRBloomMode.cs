@@ -1,0 +1,7 @@
+using System;
+[Serializable]
+public enum HDRBloomMode {
+	Auto,
+	On,
+	Off,
+}

@@ -1,0 +1,7 @@
+using System;
+[Serializable]
+public enum LensflareStyle34 {
+	Ghosting,
+	Anamorphic,
+	Combined,
+}

@@ -1,0 +1,6 @@
+using System;
+[Serializable]
+public enum TweakMode34 {
+	Basic,
+	Complex,
+}
