@@ -190,8 +190,9 @@ namespace UnityEngine {
 					Resume(w.owner, w.routine);
 			}
 
-			var now = (from trigger in Colliders() where trigger.isTrigger
-				from other in Colliders() where other != trigger && trigger.Overlaps(other)
+			var colliders = Colliders();
+			var now = (from trigger in colliders where trigger.isTrigger
+				from other in colliders where other != trigger && trigger.Overlaps(other)
 				select (trigger, other)).ToHashSet();
 			var started = now.Where(c => !contacts.Contains(c)).ToList();
 			contacts = now;
@@ -214,7 +215,7 @@ namespace UnityEngine {
 			waiting.Add((owner, routine, frame + wait));
 		}
 
-		internal static IEnumerable<Collider> Colliders() {
+		internal static List<Collider> Colliders() {
 			return objects.SelectMany(o => o.GetComponents<Collider>()).ToList();
 		}
 
