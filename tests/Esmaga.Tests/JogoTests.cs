@@ -109,6 +109,13 @@ public class JogoTests {
 		Assert.Equal(100, Z("BolaNegativa"), 3);
 		Assert.Equal(3, Detector().vida);
 		Assert.Equal("Vida2 Vida3", Coracoes());
+
+		// With one life left, the black ball is clicked in the frame a ball gets through: still the end.
+		Ate();
+		Ate();
+		Detector().movimento5 = 0.03f;
+		Assert.Equal("sound clique\nsound clique\n", Click(12, 0));
+		Assert.Equal("load GameOver\n", Frames(1));
 	}
 
 	// A game from the scene Esmaga: clicks on Bola4 score the points, then the balls get through.

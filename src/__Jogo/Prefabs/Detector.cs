@@ -43,7 +43,7 @@ public class Detector : MonoBehaviour{
 	public void  Update (){
 		pontostext.text =  "" + pontos;
 		
-		if(vida == 0)
+		if(vida <= 0)
 		Application.LoadLevel("GameOver");
 	
 	
