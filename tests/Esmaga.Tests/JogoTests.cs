@@ -143,6 +143,13 @@ public class JogoTests {
 		Partida(1);
 		Assert.Equal(" 1", Texto("ScorePartida"));
 		Assert.Equal(" 3", Texto("Melhor"));
+
+		// Score keeps its own score as the best when it is higher.
+		Score.score = 5;
+		Scene.Load("Esmaga");
+		Frames(1);
+		Score.score = 0;
+		Assert.Equal(5, PlayerPrefs.GetInt("melhor"));
 	}
 
 	[Fact]

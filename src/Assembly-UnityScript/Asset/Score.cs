@@ -15,7 +15,7 @@ public class Score : UnityEngine.MonoBehaviour {
 		}
 		if (score > UnityEngine.PlayerPrefs.GetInt("melhor")) {
 			UnityEngine.PlayerPrefs.GetInt("melhor");
-			UnityEngine.PlayerPrefs.SetInt("melhor", melhor);
+			UnityEngine.PlayerPrefs.SetInt("melhor", score);
 		}
 	}
 }
