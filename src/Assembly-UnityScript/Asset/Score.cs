@@ -10,11 +10,9 @@ public class Score : UnityEngine.MonoBehaviour {
 	
 	public virtual void  Update (){
 		if (score > UnityEngine.PlayerPrefs.GetInt("Score")) {
-			UnityEngine.PlayerPrefs.GetInt("Score");
 			UnityEngine.PlayerPrefs.SetInt("Score", score);
 		}
 		if (score > UnityEngine.PlayerPrefs.GetInt("melhor")) {
-			UnityEngine.PlayerPrefs.GetInt("melhor");
 			UnityEngine.PlayerPrefs.SetInt("melhor", score);
 		}
 	}
